@@ -1,0 +1,6 @@
+namespace OracleDataExporter.Properties
+{
+    internal sealed class Settings : System.Configuration.ApplicationSettingsBase
+    {
+    }
+}
