@@ -24,7 +24,7 @@ namespace OracleDataExporter
                 // Fill width scales with Value/Maximum: Value 25 of 100 over a 194px inset gives
                 // 48px (48.5 truncated).
                 Rectangle clip = new Rectangle(rec.X, rec.Y, (int)(rec.Width *
-                    ((double)this.Value / (double)this.Maximum)),
+                    ((double)this.Value / this.Maximum)),
                     rec.Height);
                 ProgressBarRenderer.DrawHorizontalChunks(e.Graphics, clip);
             }
